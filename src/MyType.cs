@@ -14,7 +14,7 @@ class MyType {
         nombre = numbers_pkg.make_string_value("")._deep_clone();
         documento = numbers_pkg.make_value__2(0D)._deep_clone();
         telefono = numbers_pkg.make_value__2(0D)._deep_clone();
-        System.String mensaje = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE TU NOMBRE "));
+        string mensaje = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE TU NOMBRE "));
         nombre = ada_runtime_pkg.prompt_dialog(mensaje, false)._deep_clone();
         mensaje = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE TU EDAD "));
         edad = ada_runtime_pkg.prompt_dialog(mensaje, false)._deep_clone();
